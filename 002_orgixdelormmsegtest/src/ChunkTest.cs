@@ -19,10 +19,12 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testChunk()
 		{
 		}
 		
+		[Test]
 		public void  testGetAverageLength()
 		{
 			// The same three characters split three ways, so each chunk below covers length 3.
@@ -42,6 +44,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.IsTrue(1.0d == chunk3.AverageLength);
 		}
 		
+		[Test]
 		public void  testGetVariance()
 		{
 			IWord word1 = new Word("研究", IWord_Fields.CJK_WORD);
@@ -60,6 +63,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.IsTrue(System.Math.Sqrt(2.0 / 3.0) == chunk2.Variance);
 		}
 		
+		[Test]
 		public void  testGetLength()
 		{
 			IWord word1 = new Word("国际化", IWord_Fields.CJK_WORD);
@@ -78,6 +82,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(3, chunk3.Length);
 		}
 		
+		[Test]
 		public void  testGetDegreeOfMorphemicFreedom()
 		{
 			IWord word1 = new Word("主要", IWord_Fields.CJK_WORD);

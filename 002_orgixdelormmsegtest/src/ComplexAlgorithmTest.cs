@@ -26,6 +26,7 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testMMRule()
 		{
 			// Each input is built so one particular rule decides the first word.
@@ -35,6 +36,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(word, output);
 		}
 		
+		[Test]
 		public void  testLAWLRule()
 		{
 			string input = "国际化";
@@ -53,6 +55,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(word, output);
 		}
 		
+		[Test]
 		public void  testLSDMFOCWRule()
 		{
 			// Here the tie is broken by the frequency of single-character words.
@@ -62,6 +65,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(word, output);	
 		}
 		
+		[Test]
 		public void  testLSDMFOCWRule2()
 		{
 			// This only prints the words and makes no assertion.

@@ -50,6 +50,7 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testIsMatched()
 		{
 			Assert.IsTrue(dictionary.isMatched(word1Value));
@@ -60,6 +61,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.IsFalse(dictionary.isMatched(word4Value));
 		}
 		
+		[Test]
 		public void  testAddWord()
 		{
 			dictionary.addWord(word4Value, IWord_Fields.CJK_WORD);
@@ -70,6 +72,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.IsFalse(dictionary.isMatched(word4Value));
 		}
 		
+		[Test]
 		public void  testGetWord()
 		{
 			// Lookup results must compare equal to freshly built words, which relies on Word
@@ -79,6 +82,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(word3, dictionary.getWord(word3Value));
 		}
 		
+		[Test]
 		public void  testRemoveWord()
 		{
 			dictionary.addWord(word4Value, IWord_Fields.CJK_WORD);

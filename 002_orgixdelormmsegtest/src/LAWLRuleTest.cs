@@ -30,6 +30,7 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testInvoke()
 		{
 			IRule rule = new LAWLRule();

@@ -19,6 +19,7 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testInvoke()
 		{
 			IWord word1 = new Word("主要", IWord_Fields.CJK_WORD);

@@ -24,6 +24,7 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testInvoke1()
 		{
 			// Single-word candidates of lengths 3, 2, 1, 1 and 1.
@@ -45,6 +46,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(chunk1, outputChunks[0]);
 		}
 		
+		[Test]
 		public void  testInvoke2()
 		{
 			IWord word1 = new Word("眼看", IWord_Fields.CJK_WORD);
@@ -70,22 +72,22 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(chunk1, outputChunks[0]);
 		}
 		
+		[Test]
 		public void  testInvoke3()
 		{
 			
 			IWord word1 = new Word("研究", IWord_Fields.CJK_WORD);
 			IWord word2 = new Word("生命", IWord_Fields.CJK_WORD);
 			IWord word3 = new Word("起源", IWord_Fields.CJK_WORD);
-			// The four-character word gives the second chunk length 7 against 6, yet both are
-			// expected back.
-			IWord word4 = new Word("研究生的", IWord_Fields.CJK_WORD);
+			// Both chunks have total length 6, so both are expected back.
+			IWord word4 = new Word("研究生", IWord_Fields.CJK_WORD);
 			IWord word5 = new Word("命", IWord_Fields.CJK_WORD);
 			
 			IChunk chunk1 = new Chunk(new IWord[]{word1, word2, word3});
 			IChunk chunk2 = new Chunk(new IWord[]{word4, word5, word3});
 			IChunk[] outputChunks = rule.invoke(new IChunk[]{chunk1, chunk2});
-			// Both chunks must come back in their input order, so the rule keeps more than the
-			// longest chunk here.
+			// Both chunks must come back in their input order, as the rule keeps every chunk tied
+			// at the greatest length.
 			Assert.IsTrue(2 == outputChunks.Length);
 			Assert.AreEqual(chunk1, outputChunks[0]);
 			Assert.AreEqual(chunk2, outputChunks[1]);

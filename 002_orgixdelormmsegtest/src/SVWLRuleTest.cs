@@ -22,6 +22,7 @@ namespace org.ixdelor.mmseg.test
 			base.TearDown();
 		}
 		
+		[Test]
 		public void  testInvoke()
 		{
 			IWord word1 = new Word("研究", IWord_Fields.CJK_WORD);

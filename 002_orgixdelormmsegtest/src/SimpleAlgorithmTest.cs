@@ -22,6 +22,7 @@ namespace org.ixdelor.mmseg.test
 		{
 		}
 		
+		[Test]
 		public void  testNext()
 		{
 			char[] data = "国际化".ToCharArray();

@@ -30,6 +30,7 @@ namespace org.ixdelor.mmseg.test
 			this.word3 = null;
 		}
 		
+		[Test]
 		public void  testWord()
 		{
 			Assert.IsNotNull(this.word1);
@@ -37,6 +38,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.IsNotNull(this.word3);
 		}
 		
+		[Test]
 		public void  testGetLength()
 		{
 			// Length counts characters, not bytes.
@@ -45,6 +47,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual(2, this.word3.Length);
 		}
 		
+		[Test]
 		public void  testGetValue()
 		{
 			Assert.AreEqual("国际化", this.word1.Value);
@@ -52,6 +55,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.AreEqual("国际", this.word3.Value);
 		}
 
+		[Test]
 		public void  testEquals()
 		{
 			Assert.IsTrue(this.word1.Equals(this.word2));
@@ -61,6 +65,7 @@ namespace org.ixdelor.mmseg.test
 			Assert.IsFalse(this.word3.Equals(this.word1));
 		}
 		
+		[Test]
 		public void  testHashCode()
 		{
 			// Equal words must hash the same, so they can serve as keys in hashed collections.

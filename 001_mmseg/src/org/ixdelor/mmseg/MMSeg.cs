@@ -1179,10 +1179,10 @@ namespace org.ixdelor.mmseg
 		{
 			IDictionary dictionary = new Dictionary();
 			
-			String charsLexPath = "wordlist\\chars.lex";
+			String charsLexPath = "wordlist/chars.lex";
 			loadWords(charsLexPath, dictionary, "UTF-8");
 			
-			String wordsLexPath = "wordlist\\words.lex";
+			String wordsLexPath = "wordlist/words.lex";
 			loadWords(wordsLexPath, dictionary, "UTF-8");
 			
 			return dictionary;

@@ -2,8 +2,6 @@ using System;
 using System.Text;
 namespace org.ixdelor.mmseg.core 
 {
-	using AlgorithmException = org.ixdelor.mmseg.AlgorithmException;
-	using ConfigurationException = org.ixdelor.mmseg.ConfigurationException;
 	
 	/// <summary>
 	/// Console demo and static entry point. Words are joined with an underscore after each word, so
