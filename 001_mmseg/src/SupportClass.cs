@@ -118,12 +118,12 @@ public class SupportClass
 
 		/// <summary>
 		/// Returns true only when every element of c is found in target. When c is empty, the loop
-		/// never runs, so the result is false.
+		/// never runs, so the result is true.
 		/// </summary>
 		public static bool ContainsAll(System.Collections.ICollection target, System.Collections.ICollection c)
 		{
 			IEnumerator x = c.GetEnumerator();
-			bool contains = false;
+			bool contains = true;
 			try
 			{
 				System.Reflection.MethodInfo method = target.GetType().GetMethod("containsAll");
@@ -208,8 +208,7 @@ public class SupportClass
 
 		/// <summary>
 		/// Removes from target every element not found in c and always returns true. The retainAll
-		/// and Remove methods are looked up on c's type but invoked on target, so both collections
-		/// need compatible types.
+		/// and Remove methods are looked up on target's type and invoked on target.
 		/// </summary>
 		public static bool RetainAll(System.Collections.ICollection target, System.Collections.ICollection c)
 		{
@@ -218,12 +217,12 @@ public class SupportClass
 			System.Collections.ArrayList tmpColl = new System.Collections.ArrayList(c);
 			try
 			{
-				System.Reflection.MethodInfo method = c.GetType().GetMethod("retainAll");
+				System.Reflection.MethodInfo method = target.GetType().GetMethod("retainAll");
 				if(method != null)
 					method.Invoke(target, new object[]{c});
 				else
 				{
-					method = c.GetType().GetMethod("Remove");
+					method = target.GetType().GetMethod("Remove");
 					while(e.MoveNext())
 						if(!tmpColl.Contains(e.Current))
 							method.Invoke(target, new object[]{e.Current});
@@ -300,8 +299,7 @@ public class SupportClass
 
 	/// <summary>
 	/// Named Unicode block, looked up by ranges over the Basic Multilingual Plane. Equality
-	/// compares names only, so BlockOf results equal the static fields below only where the
-	/// spellings match.
+	/// compares names only, so BlockOf results equal the static fields below of the same name.
 	/// </summary>
 	public sealed class UnicodeSetSupport : SubUnicodeSetSupport
 	{
@@ -380,9 +378,7 @@ public class SupportClass
 
 		#region String that represents the Names of the Unicode Sets defining by the Sun Unicode Page
 		/// <summary>
-		/// Some of these names differ in spelling from the static fields, for example
-		/// GeneralPuntuaction and GeneralPunctuation. A block found by BlockOf then never equals
-		/// its field.
+		/// Spelled as the static fields below, so a block found by BlockOf equals its field.
 		/// </summary>
 		private static string[] UniNames = {
                                                "BasicLatin",
@@ -400,7 +396,7 @@ public class SupportClass
                                                "Devanagari",
                                                "Bengali",
                                                "Gurmukhi",
-                                               "Gujararti",
+                                               "Gujarati",
                                                "Oriya",
                                                "Tamil",
                                                "Telugu",
@@ -413,15 +409,15 @@ public class SupportClass
                                                "HangulJamo",
                                                "LatinExtendedAdditional",
                                                "GreekExtended",
-                                               "GeneralPuntuaction",
+                                               "GeneralPunctuation",
                                                "SuperScriptsAndSubScripts",
                                                "CurrencySymbols",
                                                "CombiningMarksForSymbols",
                                                "LetterLikeSymbols",
                                                "NumberForms",
                                                "Arrows",
-                                               "MathematicalOperations",
-                                               "MiscellaneousTechinal",
+                                               "MathematicalOperators",
+                                               "MiscellaneousTechnical",
                                                "ControlPictures",
                                                "OpticalCharacterRecognition",
                                                "EnclosedAlphaNumerics",
@@ -439,7 +435,7 @@ public class SupportClass
                                                "EnclosedCjkLettersAndMonths",
                                                "CjkCompatibility",
                                                "CjkUnifiedIdeographs",
-                                               "HagulSyllables",
+                                               "HangulSyllables",
                                                "SurrogatesArea",
                                                "PrivateUseArea",
                                                "CjkCompatibilityIdeographs",

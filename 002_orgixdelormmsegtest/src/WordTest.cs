@@ -74,5 +74,12 @@ namespace org.ixdelor.mmseg.test
 			// words may share a hash.
 			Assert.IsFalse(this.word1.GetHashCode() == this.word3.GetHashCode());
 		}
+		
+		[Test]
+		public void  testHashCodeIgnoresCase()
+		{
+			// Equals ignores case, so words differing only in case must hash the same too.
+			Assert.AreEqual(new Word("Ab", IWord_Fields.BASICLATIN_WORD).GetHashCode(), new Word("ab", IWord_Fields.BASICLATIN_WORD).GetHashCode());
+		}
 	}
 }

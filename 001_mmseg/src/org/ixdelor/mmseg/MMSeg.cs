@@ -778,8 +778,8 @@ namespace org.ixdelor.mmseg
     }
 
     /// <summary>
-    /// Comparison ignores case through ToUpper, while GetHashCode uses the exact text. So "Ab" and
-    /// "ab" are equal but can hash differently.
+    /// Comparison ignores case through ToUpper, and GetHashCode hashes the upper-cased text too, so
+    /// "Ab" and "ab" are equal and hash the same.
     /// </summary>
     public override bool Equals(System.Object anObject)
     {
@@ -797,7 +797,7 @@ namespace org.ixdelor.mmseg
 
     public override int GetHashCode()
     {
-      return this.value.GetHashCode();
+      return this.value.ToUpper().GetHashCode();
     }
   }
 }
