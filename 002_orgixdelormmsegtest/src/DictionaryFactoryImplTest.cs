@@ -2,6 +2,7 @@ namespace org.ixdelor.mmseg.test
 {
 	using System.IO;
 	using NUnit.Framework;
+	using ConfigurationException = org.ixdelor.mmseg.core.ConfigurationException;
 	using IDictionary = org.ixdelor.mmseg.core.IDictionary;
 	[TestFixture]
 	public class DictionaryFactoryImplTest
@@ -12,13 +13,16 @@ namespace org.ixdelor.mmseg.test
 			System.String folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 			Directory.CreateDirectory(Path.Combine(folder, "wordlist"));
 			File.WriteAllText(Path.Combine(folder, "wordlist/chars.lex"), "#注\n词 25 x\n字 3 x\n");
-			File.WriteAllText(Path.Combine(folder, "wordlist/words.lex"), "词语\n五个字的词\n字 9 x\n");
 			System.String current = Directory.GetCurrentDirectory();
+			DictionaryFactoryImpl factory = new DictionaryFactoryImpl();
 			IDictionary dictionary;
 			try
 			{
 				Directory.SetCurrentDirectory(folder);
-				dictionary = new DictionaryFactoryImpl().createDictionary();
+				// Without words.lex the load fails, and no part of the dictionary is kept.
+				Assert.Throws<ConfigurationException>(delegate { factory.createDictionary(); });
+				File.WriteAllText("wordlist/words.lex", "词语\n五个字的词\n字 9 x\n");
+				dictionary = factory.createDictionary();
 			}
 			finally
 			{

@@ -1234,7 +1234,7 @@ namespace org.ixdelor.mmseg
 			}
 			catch (System.IO.IOException e)
 			{
-				SupportClass.WriteStackTrace(e, System.Console.Error);
+				throw new org.ixdelor.mmseg.core.ConfigurationException(e);
 			}
 			finally
 			{

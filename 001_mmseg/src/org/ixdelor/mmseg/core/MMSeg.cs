@@ -11,7 +11,7 @@ namespace org.ixdelor.mmseg.core
 	{
         /// <summary>
         /// The factory stays null if the static constructor caught a ConfigurationException, and
-        /// segment then throws NullReferenceException.
+        /// segment then asks AlgorithmFactory.Factory again, which throws the real error.
         /// </summary>
         private static AlgorithmFactory factory;
 		
@@ -29,6 +29,10 @@ namespace org.ixdelor.mmseg.core
 		{
 			char[] chars = content.ToCharArray();
 			System.Text.StringBuilder result = new System.Text.StringBuilder();
+			if (factory == null)
+			{
+				factory = AlgorithmFactory.Factory;
+			}
 			IAlgorithm algorithm = factory.createAlgorithm(type);
 			IWord word = algorithm.next(chars);
 			while (word != null)
