@@ -385,16 +385,16 @@ namespace org.ixdelor.mmseg
 
 			for (int i = 0; i < matchWordList.Length; i++)
 			{
-				int nextPost = index + matchWordList[i].Length;
-				if (nextPost < chars.Length)
+				int nextPos = index + matchWordList[i].Length;
+				if (nextPos < chars.Length)
 				{
-					var matchWords = findMatchWords(chars, nextPost);
+					var matchWords = findMatchWords(chars, nextPos);
 					for (int j = 0; j < matchWords.Length; j++)
 					{
-						int nextPost2 = nextPost + matchWords[j].Length;
-						if (nextPost2 < chars.Length)
+						int nextPos2 = nextPos + matchWords[j].Length;
+						if (nextPos2 < chars.Length)
 						{
-							var matchWords2 = findMatchWords(chars, nextPost2);
+							var matchWords2 = findMatchWords(chars, nextPos2);
 							for (int k = 0; k < matchWords2.Length; k++)
 							{
 								IList mList = new ArrayList(3);
@@ -414,13 +414,13 @@ namespace org.ixdelor.mmseg
 								list.Add(new Chunk(wordArray));
 							}
 						}
-						else if (nextPost2 == chars.Length)
+						else if (nextPos2 == chars.Length)
 						{
 							list.Add(new Chunk(new IWord[] { matchWordList[i], matchWords[j] }));
 						}
 					}
 				}
-				else if (nextPost == chars.Length)
+				else if (nextPos == chars.Length)
 				{
 					list.Add(new Chunk(new IWord[] { matchWordList[i] }));
 				}
@@ -919,8 +919,8 @@ namespace org.ixdelor.mmseg
                     double sum = 0;
                     for (int i = 0; i < words.Length; i++)
                     {
-                        double register = (words[i].Length) - AverageLength;
-                        sum += register * register;
+                        double deviation = words[i].Length - AverageLength;
+                        sum += deviation * deviation;
                     }
                     variance = System.Math.Sqrt(sum / words.Length);
                 }
@@ -1030,13 +1030,13 @@ namespace org.ixdelor.mmseg
 			}
 			System.Array.Sort(chunkArray);
 			int k = 0;
-			double appro = chunkArray[k].Chunk.Variance;
+			double variance = chunkArray[k].Chunk.Variance;
 			IList list = new ArrayList(1);
 			list.Add(chunkArray[k].Chunk);
 			k++;
 			while (k < chunkArray.Length)
 			{
-				if (chunkArray[k].Chunk.Variance == appro)
+				if (chunkArray[k].Chunk.Variance == variance)
 				{
 					list.Add(chunkArray[k].Chunk);
 				}
