@@ -342,8 +342,7 @@ namespace org.ixdelor.mmseg
 					}
 				}
 			}
-			IChunk chunk = chunkResult[0];
-			return chunk.Words[0];
+			return chunkResult[0].Words[0];
 		}
 		
 		private bool isBasicLatin(char c)
@@ -1179,11 +1178,9 @@ namespace org.ixdelor.mmseg
 		{
 			IDictionary dictionary = new Dictionary();
 			
-			String charsLexPath = "wordlist/chars.lex";
-			loadWords(charsLexPath, dictionary, "UTF-8");
+			loadWords("wordlist/chars.lex", dictionary, "UTF-8");
 			
-			String wordsLexPath = "wordlist/words.lex";
-			loadWords(wordsLexPath, dictionary, "UTF-8");
+			loadWords("wordlist/words.lex", dictionary, "UTF-8");
 			
 			return dictionary;
 		}
@@ -1192,16 +1189,14 @@ namespace org.ixdelor.mmseg
 		{
 			Stream inputStream = null;
 			StreamReader source = null;
-			StreamReader sourceReader = null;
 			
 			try
 			{
 				inputStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
 				source = new StreamReader(inputStream, Encoding.GetEncoding(charSet));
-				sourceReader = new StreamReader(source.BaseStream, source.CurrentEncoding);
 				
 				System.String line = null;
-				while ((line = sourceReader.ReadLine()) != null)
+				while ((line = source.ReadLine()) != null)
 				{
 					// Any line containing '#' anywhere is skipped as a whole. Words longer than
 					// Config.WORD_MAX_LENGTH are skipped too, because lookups never build longer
@@ -1219,7 +1214,7 @@ namespace org.ixdelor.mmseg
 						else
 						{
 							//有频率
-							System.String word = line.Substring(0, (line.IndexOf(" ")) - (0)).ToString();
+							System.String word = line.Substring(0, line.IndexOf(" "));
 							if (word.Length <= Config.WORD_MAX_LENGTH)
 							{
 								// The frequency is the text between the first and the last space.
@@ -1240,10 +1235,6 @@ namespace org.ixdelor.mmseg
 			{
 				try
 				{
-					if (sourceReader != null)
-					{
-						sourceReader.Close();
-					}
 					if (source != null)
 					{
 						source.Close();
