@@ -313,10 +313,9 @@ public class SupportClass
 		/// </summary>
 		public static UnicodeSetSupport BlockOf(char unicodechar)
 		{
-			// The count 66 must stay equal to the length of low, high and UniNames, which are
-			// matched by index. For example, the index of 0x4E00 to 0x9FFF gives
-			// CjkUnifiedIdeographs.
-			for (int i = 0; i < 66; i++)
+			// low, high and UniNames are matched by index. For example, the index of 0x4E00 to
+			// 0x9FFF gives CjkUnifiedIdeographs.
+			for (int i = 0; i < UniNames.Length; i++)
 			{
 				if (unicodechar <= high[i] && unicodechar >= low[i])
 					return new UnicodeSetSupport(UniNames[i]);

@@ -17,7 +17,7 @@ namespace org.ixdelor.mmseg.core
 		
 		public static System.String segment(System.String content)
 		{
-			return segment(content, "SingleWord");
+			return segment(content, Config.SINGLE_WORD);
 		}
 		
 		/// <summary>
@@ -38,7 +38,7 @@ namespace org.ixdelor.mmseg.core
 			while (word != null)
 			{
 				result.Append(word.Value);
-				result.Append("_");
+				result.Append(Config.SEPARATOR);
 				word = algorithm.next(chars);
 			}
 			return result.ToString();
@@ -49,7 +49,7 @@ namespace org.ixdelor.mmseg.core
 		{
 			try
 			{
-				Console.Out.WriteLine("Complex->" + segment("「在这些企业中中国企业有十个」", "ThreeWord"));
+				Console.Out.WriteLine("Complex->" + segment("「在这些企业中中国企业有十个」", Config.THREE_WORD));
 			}
 			catch (AlgorithmException e)
 			{
