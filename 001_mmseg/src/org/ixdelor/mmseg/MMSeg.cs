@@ -71,9 +71,8 @@ namespace org.ixdelor.mmseg
 	public class LAWLRule : IRule
 	{
 		/// <summary>
-		/// Keeps the chunks whose average word length equals the highest one. Example: 2+2 (avg
-		/// 2.0) beats 3+1 (avg 2.0)? No: they tie and both are kept, while 2+1 (avg 1.5) is
-		/// dropped.
+		/// Keeps the chunks whose average word length equals the highest one. Example: 2+2 and 3+1
+		/// (avg 2.0) tie and both are kept, while 2+1 (avg 1.5) is dropped.
 		/// </summary>
 		public virtual IChunk[] invoke(IChunk[] chunks)
 		{
