@@ -70,16 +70,16 @@ namespace org.ixdelor.mmseg.test
 		{
 			// This prints the words and checks that together they give the input back.
 			string input = "LatinLetter资源描述框架是一个用于表达关于万维网上的资源的信息的语言。";
-			IWord inOut = algorithm.next(input.ToCharArray());
+			IWord word = algorithm.next(input.ToCharArray());
 			System.Text.StringBuilder output = new System.Text.StringBuilder();
 			// Each call is given the same full text, so the loop can only end if the algorithm
 			// keeps its own position between calls and returns null at the end.
-			while (inOut != null)
+			while (word != null)
 			{
-				Console.Write(inOut.Value);
+				Console.Write(word.Value);
 				Console.Write("_");
-				output.Append(inOut.Value);
-				inOut = algorithm.next(input.ToCharArray());
+				output.Append(word.Value);
+				word = algorithm.next(input.ToCharArray());
 			}
 			Assert.AreEqual(input, output.ToString());
 		}

@@ -26,9 +26,9 @@ namespace org.ixdelor.mmseg.test
 		public void  testNext()
 		{
 			char[] data = "国际化".ToCharArray();
-			IWord word5 = new Word("国际化", IWord_Fields.CJK_WORD);
+			IWord expected = new Word("国际化", IWord_Fields.CJK_WORD);
 			IWord word = algorithm.next(data);
-			Assert.AreEqual(word5, word);
+			Assert.AreEqual(expected, word);
 		}
 	}
 }
